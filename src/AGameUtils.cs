@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public static class AGameUtils {
+	public static void SendFeedbackMail () {
+		Application.OpenURL ("mailto:feedback@example.com?subject=Feedback");
+	}
+}
